@@ -6,7 +6,6 @@ namespace DALSAFEN.SilentPassenger.Maui {
     /// <summary>
     ///  Fake Resource class.
     /// </summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.1.99.45")]
     public partial class Resource {
         
         public partial class Style {
